@@ -1,0 +1,36 @@
+using Android.Runtime;
+
+
+namespace Com.Amap.Api.Services.Interfaces
+{
+	[Register ("com/amap/api/services/interfaces/IGeocodeSearch", "", "Com.Amap.Api.Services.Interfaces.IGeocodeSearchInvoker")]
+	public interface IGeocodeSearch : Android.Runtime.IJavaObject {
+
+		/// <summary>
+		/// Reverse lookup takes a RegeocodeQuery and returns one RegeocodeAddress. The Asyn form
+		/// sends its result to the geocode listener instead.
+		/// </summary>
+		[Register ("getFromLocation", "(Lcom/amap/api/services/geocoder/RegeocodeQuery;)Lcom/amap/api/services/geocoder/RegeocodeAddress;", "GetGetFromLocation_Lcom_amap_api_services_geocoder_RegeocodeQuery_Handler:Com.Amap.Api.Services.Interfaces.IGeocodeSearchInvoker, AMap2DAndroidBinding")]
+		Com.Amap.Api.Services.Geocoder.RegeocodeAddress? GetFromLocation (Com.Amap.Api.Services.Geocoder.RegeocodeQuery? p0);
+
+		[Register ("getFromLocationAsyn", "(Lcom/amap/api/services/geocoder/RegeocodeQuery;)V", "GetGetFromLocationAsyn_Lcom_amap_api_services_geocoder_RegeocodeQuery_Handler:Com.Amap.Api.Services.Interfaces.IGeocodeSearchInvoker, AMap2DAndroidBinding")]
+		void GetFromLocationAsyn (Com.Amap.Api.Services.Geocoder.RegeocodeQuery? p0);
+
+		/// <summary>
+		/// The Java java.util.List is surfaced as IList&lt;GeocodeAddress&gt;. It may be null, so
+		/// check it before indexing.
+		/// </summary>
+		[Register ("getFromLocationName", "(Lcom/amap/api/services/geocoder/GeocodeQuery;)Ljava/util/List;", "GetGetFromLocationName_Lcom_amap_api_services_geocoder_GeocodeQuery_Handler:Com.Amap.Api.Services.Interfaces.IGeocodeSearchInvoker, AMap2DAndroidBinding")]
+		global::System.Collections.Generic.IList<Com.Amap.Api.Services.Geocoder.GeocodeAddress>? GetFromLocationName (Com.Amap.Api.Services.Geocoder.GeocodeQuery? p0);
+
+		[Register ("getFromLocationNameAsyn", "(Lcom/amap/api/services/geocoder/GeocodeQuery;)V", "GetGetFromLocationNameAsyn_Lcom_amap_api_services_geocoder_GeocodeQuery_Handler:Com.Amap.Api.Services.Interfaces.IGeocodeSearchInvoker, AMap2DAndroidBinding")]
+		void GetFromLocationNameAsyn (Com.Amap.Api.Services.Geocoder.GeocodeQuery? p0);
+
+		/// <summary>
+		/// Both Asyn methods return void and depend on this listener for their results.
+		/// </summary>
+		[Register ("setOnGeocodeSearchListener", "(Lcom/amap/api/services/geocoder/GeocodeSearch$OnGeocodeSearchListener;)V", "GetSetOnGeocodeSearchListener_Lcom_amap_api_services_geocoder_GeocodeSearch_OnGeocodeSearchListener_Handler:Com.Amap.Api.Services.Interfaces.IGeocodeSearchInvoker, AMap2DAndroidBinding")]
+		void SetOnGeocodeSearchListener (Com.Amap.Api.Services.Geocoder.GeocodeSearch.IOnGeocodeSearchListener? p0);
+
+	}
+}
