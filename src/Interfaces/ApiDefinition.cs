@@ -62,6 +62,126 @@ namespace Com.Amap.Api.Services.Interfaces
         void SetRouteSearchListener(global::Com.Amap.Api.Services.Route.RouteSearchV2.IOnRouteSearchListener p0);
     }
 
+    [Register ("com/amap/api/services/interfaces/IRouteSearchV2", DoNotGenerateAcw=true)]
+    internal partial class IRouteSearchV2Invoker : Java.Lang.Object, IRouteSearchV2
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/interfaces/IRouteSearchV2", typeof (IRouteSearchV2Invoker));
+
+        public IRouteSearchV2Invoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+        public unsafe Com.Amap.Api.Services.Route.BusRouteResultV2 CalculateBusRoute (Com.Amap.Api.Services.Route.RouteSearchV2.BusRouteQuery p0)
+        {
+            const string __id = "calculateBusRoute.(Lcom/amap/api/services/route/RouteSearchV2$BusRouteQuery;)Lcom/amap/api/services/route/BusRouteResultV2;";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+                return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Route.BusRouteResultV2> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe void CalculateBusRouteAsyn (Com.Amap.Api.Services.Route.RouteSearchV2.BusRouteQuery p0)
+        {
+            const string __id = "calculateBusRouteAsyn.(Lcom/amap/api/services/route/RouteSearchV2$BusRouteQuery;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe Com.Amap.Api.Services.Route.DriveRouteResultV2 CalculateDriveRoute (Com.Amap.Api.Services.Route.RouteSearchV2.DriveRouteQuery p0)
+        {
+            const string __id = "calculateDriveRoute.(Lcom/amap/api/services/route/RouteSearchV2$DriveRouteQuery;)Lcom/amap/api/services/route/DriveRouteResultV2;";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+                return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Route.DriveRouteResultV2> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe void CalculateDriveRouteAsyn (Com.Amap.Api.Services.Route.RouteSearchV2.DriveRouteQuery p0)
+        {
+            const string __id = "calculateDriveRouteAsyn.(Lcom/amap/api/services/route/RouteSearchV2$DriveRouteQuery;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe Com.Amap.Api.Services.Route.RideRouteResultV2 CalculateRideRoute (Com.Amap.Api.Services.Route.RouteSearchV2.RideRouteQuery p0)
+        {
+            const string __id = "calculateRideRoute.(Lcom/amap/api/services/route/RouteSearchV2$RideRouteQuery;)Lcom/amap/api/services/route/RideRouteResultV2;";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+                return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Route.RideRouteResultV2> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe void CalculateRideRouteAsyn (Com.Amap.Api.Services.Route.RouteSearchV2.RideRouteQuery p0)
+        {
+            const string __id = "calculateRideRouteAsyn.(Lcom/amap/api/services/route/RouteSearchV2$RideRouteQuery;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe Com.Amap.Api.Services.Route.WalkRouteResultV2 CalculateWalkRoute (Com.Amap.Api.Services.Route.RouteSearchV2.WalkRouteQuery p0)
+        {
+            const string __id = "calculateWalkRoute.(Lcom/amap/api/services/route/RouteSearchV2$WalkRouteQuery;)Lcom/amap/api/services/route/WalkRouteResultV2;";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+                return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Route.WalkRouteResultV2> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe void CalculateWalkRouteAsyn (Com.Amap.Api.Services.Route.RouteSearchV2.WalkRouteQuery p0)
+        {
+            const string __id = "calculateWalkRouteAsyn.(Lcom/amap/api/services/route/RouteSearchV2$WalkRouteQuery;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe void SetRouteSearchListener (Com.Amap.Api.Services.Route.RouteSearchV2.IOnRouteSearchListener p0)
+        {
+            const string __id = "setRouteSearchListener.(Lcom/amap/api/services/route/RouteSearchV2$OnRouteSearchListener;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+    }
+
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.amap.api.services.interfaces']/interface[@name='IShareSearch']"
     [global::Android.Runtime.Register("com/amap/api/services/interfaces/IShareSearch", "", "Com.Amap.Api.Services.Interfaces.IShareSearchInvoker")]
     public interface IShareSearch : IJavaObject, IDisposable, IJavaPeerable

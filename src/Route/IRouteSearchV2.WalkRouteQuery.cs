@@ -8,6 +8,7 @@ namespace Com.Amap.Api.Services.Route
 {
     public partial class RouteSearchV2 : global::Java.Lang.Object
     {
+        [Register ("com/amap/api/services/route/RouteSearchV2$WalkRouteQuery", DoNotGenerateAcw=true)]
         public partial class WalkRouteQuery : global::Java.Lang.Object
         {
             /// <summary>
@@ -16,6 +17,8 @@ namespace Com.Amap.Api.Services.Route
             /// typeof argument ties Java instances back to this managed type.
             /// </summary>
             private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/amap/api/services/route/RouteSearchV2$WalkRouteQuery", typeof(global::Com.Amap.Api.Services.Route.RouteSearchV2.WalkRouteQuery));
+
+            protected WalkRouteQuery (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.amap.api.services.route']/class[@name='RouteSearchV2.WalkRouteQuery']/method[@name='setAlternativeRoute' and count(parameter)=1 and parameter[1][@type='int']]"
             public virtual unsafe int AlternativeRoute
@@ -48,6 +51,21 @@ namespace Com.Amap.Api.Services.Route
             }
 
 #pragma warning disable 0169
+            static Delegate? cb_getAlternativeRoute;
+            static Delegate GetGetAlternativeRouteHandler ()
+            {
+                if (cb_getAlternativeRoute == null)
+                    cb_getAlternativeRoute = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetAlternativeRoute);
+                return cb_getAlternativeRoute;
+            }
+
+            static int n_GetAlternativeRoute (IntPtr jnienv, IntPtr native__this)
+            {
+                global::Com.Amap.Api.Services.Route.RouteSearchV2.WalkRouteQuery __this = global::Java.Lang.Object.GetObject<global::Com.Amap.Api.Services.Route.RouteSearchV2.WalkRouteQuery> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+                return __this.AlternativeRoute;
+            }
+
+            static Delegate? cb_setAlternativeRoute_I;
             static Delegate GetSetAlternativeRoute_IHandler ()
             {
                 // The delegate is cached in a static field so that one instance stays rooted for
@@ -85,6 +103,7 @@ namespace Com.Amap.Api.Services.Route
             }
 
 #pragma warning disable 0169
+            static Delegate? cb_getFromAndTo;
             static Delegate GetGetFromAndToHandler ()
             {
                 if (cb_getFromAndTo == null)
@@ -124,6 +143,7 @@ namespace Com.Amap.Api.Services.Route
             }
 
 #pragma warning disable 0169
+            static Delegate? cb_isIndoor;
             static Delegate GetIsIndoorHandler ()
             {
                 if (cb_isIndoor == null)
@@ -141,6 +161,7 @@ namespace Com.Amap.Api.Services.Route
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+            static Delegate? cb_setIndoor_Z;
             static Delegate GetSetIndoor_ZHandler ()
             {
                 if (cb_setIndoor_Z == null)
@@ -180,6 +201,7 @@ namespace Com.Amap.Api.Services.Route
             }
 
 #pragma warning disable 0169
+            static Delegate? cb_getShowFields;
             static Delegate GetGetShowFieldsHandler ()
             {
                 if (cb_getShowFields == null)
@@ -197,6 +219,7 @@ namespace Com.Amap.Api.Services.Route
 #pragma warning restore 0169
 
 #pragma warning disable 0169
+            static Delegate? cb_setShowFields_I;
             static Delegate GetSetShowFields_IHandler ()
             {
                 if (cb_setShowFields_I == null)
@@ -229,6 +252,7 @@ namespace Com.Amap.Api.Services.Route
             }
 
 #pragma warning disable 0169
+            static Delegate? cb_clone;
             static Delegate GetCloneHandler ()
             {
                 if (cb_clone == null)
@@ -259,6 +283,7 @@ namespace Com.Amap.Api.Services.Route
             }
 
 #pragma warning disable 0169
+            static Delegate? cb_describeContents;
             static Delegate GetDescribeContentsHandler ()
             {
                 if (cb_describeContents == null)
@@ -298,6 +323,7 @@ namespace Com.Amap.Api.Services.Route
             }
 
 #pragma warning disable 0169
+            static Delegate? cb_writeToParcel_Landroid_os_Parcel_I;
             static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler ()
             {
                 if (cb_writeToParcel_Landroid_os_Parcel_I == null)

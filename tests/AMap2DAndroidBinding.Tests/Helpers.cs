@@ -1,0 +1,23 @@
+using Android.Runtime;
+using Com.Amap.Api.Services.Route;
+using Stubs;
+
+static class Jvm
+{
+	public static T New<T> (string jniClass, params (string, object?)[] fields) where T : class, IJavaObject =>
+		Java.Lang.Object.GetObject<T> (JavaVM.NewObject (jniClass, fields), JniHandleOwnership.TransferLocalRef)!;
+
+	public static object? QueryOf (IJavaObject? result) => JavaVM.GetField (result!.Handle, "Query");
+}
+
+class Recorder : Java.Lang.Object, RouteSearchV2.IOnRouteSearchListener, RouteSearchV2.IOnRoutePlanSearchListener, RouteSearchV2.IOnTruckRouteSearchListener
+{
+	public readonly List<(string Name, IJavaObject? Result, int Code)> Calls = [];
+
+	public void OnBusRouteSearched (BusRouteResultV2? p0, int p1) => Calls.Add ((nameof (OnBusRouteSearched), p0, p1));
+	public void OnDriveRouteSearched (DriveRouteResultV2? p0, int p1) => Calls.Add ((nameof (OnDriveRouteSearched), p0, p1));
+	public void OnRideRouteSearched (RideRouteResultV2? p0, int p1) => Calls.Add ((nameof (OnRideRouteSearched), p0, p1));
+	public void OnWalkRouteSearched (WalkRouteResultV2? p0, int p1) => Calls.Add ((nameof (OnWalkRouteSearched), p0, p1));
+	public void OnDriveRoutePlanSearched (DriveRoutePlanResult? p0, int p1) => Calls.Add ((nameof (OnDriveRoutePlanSearched), p0, p1));
+	public void OnTruckRouteSearched (TruckRouteRestult? p0, int p1) => Calls.Add ((nameof (OnTruckRouteSearched), p0, p1));
+}
