@@ -295,4 +295,39 @@ namespace Com.Autonavi.Amap.Mapcore2d
         [global::Android.Runtime.Register("onLocationChanged", "(Lcom/autonavi/amap/mapcore2d/Inner_3dMap_location;)V", "GetOnLocationChanged_Lcom_autonavi_amap_mapcore2d_Inner_3dMap_location_Handler:Com.Autonavi.Amap.Mapcore2d.IInner_3dMap_locationListenerInvoker, AMap2DAndroidBinding")]
         void OnLocationChanged(global::Com.Autonavi.Amap.Mapcore2d.Inner_3dMap_location p0);
     }
+
+    [Register ("com/autonavi/amap/mapcore2d/Inner_3dMap_locationListener", DoNotGenerateAcw=true)]
+    internal partial class IInner_3dMap_locationListenerInvoker : Java.Lang.Object, IInner_3dMap_locationListener
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/autonavi/amap/mapcore2d/Inner_3dMap_locationListener", typeof (IInner_3dMap_locationListenerInvoker));
+
+        public IInner_3dMap_locationListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+        public unsafe void OnLocationChanged (Com.Autonavi.Amap.Mapcore2d.Inner_3dMap_location p0)
+        {
+            const string __id = "onLocationChanged.(Lcom/autonavi/amap/mapcore2d/Inner_3dMap_location;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        static Delegate? cb_onLocationChanged_Lcom_autonavi_amap_mapcore2d_Inner_3dMap_location_;
+        static Delegate GetOnLocationChanged_Lcom_autonavi_amap_mapcore2d_Inner_3dMap_location_Handler ()
+        {
+            if (cb_onLocationChanged_Lcom_autonavi_amap_mapcore2d_Inner_3dMap_location_ == null)
+                cb_onLocationChanged_Lcom_autonavi_amap_mapcore2d_Inner_3dMap_location_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnLocationChanged_Lcom_autonavi_amap_mapcore2d_Inner_3dMap_location_);
+            return cb_onLocationChanged_Lcom_autonavi_amap_mapcore2d_Inner_3dMap_location_;
+        }
+
+        static void n_OnLocationChanged_Lcom_autonavi_amap_mapcore2d_Inner_3dMap_location_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+        {
+            var __this = Java.Lang.Object.GetObject<Com.Autonavi.Amap.Mapcore2d.IInner_3dMap_locationListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var p0 = Java.Lang.Object.GetObject<Com.Autonavi.Amap.Mapcore2d.Inner_3dMap_location> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+            __this.OnLocationChanged (p0);
+        }
+    }
 }

@@ -1,3 +1,7 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
 namespace Com.Amap.Api.Services.Interfaces {
 
 	/// <summary>
@@ -59,6 +63,92 @@ namespace Com.Amap.Api.Services.Interfaces {
 		/// </summary>
 		[global::Android.Runtime.Register ("setInputtipsListener", "(Lcom/amap/api/services/help/Inputtips$InputtipsListener;)V", "GetSetInputtipsListener_Lcom_amap_api_services_help_Inputtips_InputtipsListener_Handler:Com.Amap.Api.Services.Interfaces.IInputtipsSearchInvoker, AMap2DAndroidBinding")]
 		void SetInputtipsListener (global::Com.Amap.Api.Services.Help.AmapInputtips.IInputtipsListener? p0);
+	}
+
+	[Register ("com/amap/api/services/interfaces/IInputtipsSearch", DoNotGenerateAcw=true)]
+	internal partial class IInputtipsSearchInvoker : Java.Lang.Object, IInputtipsSearch
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/interfaces/IInputtipsSearch", typeof (IInputtipsSearchInvoker));
+
+		public IInputtipsSearchInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe Com.Amap.Api.Services.Help.InputtipsQuery? Query {
+			get {
+				const string __id = "getQuery.()Lcom/amap/api/services/help/InputtipsQuery;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Help.InputtipsQuery> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				const string __id = "setQuery.(Lcom/amap/api/services/help/InputtipsQuery;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public unsafe System.Collections.Generic.IList<Com.Amap.Api.Services.Help.Tip>? RequestInputtips ()
+		{
+			const string __id = "requestInputtips.()Ljava/util/ArrayList;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return JavaList<Com.Amap.Api.Services.Help.Tip>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		public unsafe void RequestInputtips (string? p0, string? p1)
+		{
+			const string __id = "requestInputtips.(Ljava/lang/String;Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_p0);
+				__args [1] = new JniArgumentValue (native_p1);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public unsafe void RequestInputtips (string? p0, string? p1, string? p2)
+		{
+			const string __id = "requestInputtips.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue (native_p0);
+				__args [1] = new JniArgumentValue (native_p1);
+				__args [2] = new JniArgumentValue (native_p2);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		public unsafe void RequestInputtipsAsyn ()
+		{
+			const string __id = "requestInputtipsAsyn.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		public unsafe void SetInputtipsListener (Com.Amap.Api.Services.Help.AmapInputtips.IInputtipsListener? p0)
+		{
+			const string __id = "setInputtipsListener.(Lcom/amap/api/services/help/Inputtips$InputtipsListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
 	}
 	
 	/// <summary>
@@ -180,6 +270,121 @@ namespace Com.Amap.Api.Services.Interfaces {
 		[global::Android.Runtime.Register ("setOnPoiSearchListener", "(Lcom/amap/api/services/poisearch/PoiSearch$OnPoiSearchListener;)V", "GetSetOnPoiSearchListener_Lcom_amap_api_services_poisearch_PoiSearch_OnPoiSearchListener_Handler:Com.Amap.Api.Services.Interfaces.IPoiSearchInvoker, AMap2DAndroidBinding")]
 		void SetOnPoiSearchListener (global::Com.Amap.Api.Services.Poisearch.PoiSearch.IOnPoiSearchListener? p0);
 	}
+
+	[Register ("com/amap/api/services/interfaces/IPoiSearch", DoNotGenerateAcw=true)]
+	internal partial class IPoiSearchInvoker : Java.Lang.Object, IPoiSearch
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/interfaces/IPoiSearch", typeof (IPoiSearchInvoker));
+
+		public IPoiSearchInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe Com.Amap.Api.Services.Poisearch.PoiSearch.SearchBound? Bound {
+			get {
+				const string __id = "getBound.()Lcom/amap/api/services/poisearch/PoiSearch$SearchBound;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Poisearch.PoiSearch.SearchBound> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				const string __id = "setBound.(Lcom/amap/api/services/poisearch/PoiSearch$SearchBound;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public unsafe string? Language {
+			get {
+				const string __id = "getLanguage.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				const string __id = "setLanguage.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		public unsafe Com.Amap.Api.Services.Poisearch.PoiSearch.Query? Query {
+			get {
+				const string __id = "getQuery.()Lcom/amap/api/services/poisearch/PoiSearch$Query;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Poisearch.PoiSearch.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				const string __id = "setQuery.(Lcom/amap/api/services/poisearch/PoiSearch$Query;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public unsafe Com.Amap.Api.Services.Poisearch.PoiResult? SearchPOI ()
+		{
+			const string __id = "searchPOI.()Lcom/amap/api/services/poisearch/PoiResult;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Poisearch.PoiResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		public unsafe void SearchPOIAsyn ()
+		{
+			const string __id = "searchPOIAsyn.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		public unsafe Com.Amap.Api.Services.Core.PoiItem? SearchPOIId (string? p0)
+		{
+			const string __id = "searchPOIId.(Ljava/lang/String;)Lcom/amap/api/services/core/PoiItem;";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Core.PoiItem> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public unsafe void SearchPOIIdAsyn (string? p0)
+		{
+			const string __id = "searchPOIIdAsyn.(Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public unsafe void SetOnPoiSearchListener (Com.Amap.Api.Services.Poisearch.PoiSearch.IOnPoiSearchListener? p0)
+		{
+			const string __id = "setOnPoiSearchListener.(Lcom/amap/api/services/poisearch/PoiSearch$OnPoiSearchListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+	}
 	
 	/// <summary>
 	/// This V2 interface has the same shape as IPoiSearch but every type is its V2 twin,
@@ -239,6 +444,121 @@ namespace Com.Amap.Api.Services.Interfaces {
 		[global::Android.Runtime.Register ("setOnPoiSearchListener", "(Lcom/amap/api/services/poisearch/PoiSearchV2$OnPoiSearchListener;)V", "GetSetOnPoiSearchListener_Lcom_amap_api_services_poisearch_PoiSearchV2_OnPoiSearchListener_Handler:Com.Amap.Api.Services.Interfaces.IPoiSearchV2Invoker, AMap2DAndroidBinding")]
 		void SetOnPoiSearchListener (global::Com.Amap.Api.Services.Poisearch.PoiSearchV2.IOnPoiSearchListener? p0);
 	}
+
+	[Register ("com/amap/api/services/interfaces/IPoiSearchV2", DoNotGenerateAcw=true)]
+	internal partial class IPoiSearchV2Invoker : Java.Lang.Object, IPoiSearchV2
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/interfaces/IPoiSearchV2", typeof (IPoiSearchV2Invoker));
+
+		public IPoiSearchV2Invoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe Com.Amap.Api.Services.Poisearch.PoiSearchV2.SearchBound? Bound {
+			get {
+				const string __id = "getBound.()Lcom/amap/api/services/poisearch/PoiSearchV2$SearchBound;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Poisearch.PoiSearchV2.SearchBound> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				const string __id = "setBound.(Lcom/amap/api/services/poisearch/PoiSearchV2$SearchBound;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public unsafe string? Language {
+			get {
+				const string __id = "getLanguage.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				const string __id = "setLanguage.(Ljava/lang/String;)V";
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue (native_value);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		public unsafe Com.Amap.Api.Services.Poisearch.PoiSearchV2.Query? Query {
+			get {
+				const string __id = "getQuery.()Lcom/amap/api/services/poisearch/PoiSearchV2$Query;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Poisearch.PoiSearchV2.Query> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				const string __id = "setQuery.(Lcom/amap/api/services/poisearch/PoiSearchV2$Query;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public unsafe Com.Amap.Api.Services.Poisearch.PoiResultV2? SearchPOI ()
+		{
+			const string __id = "searchPOI.()Lcom/amap/api/services/poisearch/PoiResultV2;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Poisearch.PoiResultV2> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		public unsafe void SearchPOIAsyn ()
+		{
+			const string __id = "searchPOIAsyn.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		public unsafe Com.Amap.Api.Services.Core.PoiItemV2? SearchPOIId (string? p0)
+		{
+			const string __id = "searchPOIId.(Ljava/lang/String;)Lcom/amap/api/services/core/PoiItemV2;";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Core.PoiItemV2> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public unsafe void SearchPOIIdAsyn (string? p0)
+		{
+			const string __id = "searchPOIIdAsyn.(Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public unsafe void SetOnPoiSearchListener (Com.Amap.Api.Services.Poisearch.PoiSearchV2.IOnPoiSearchListener? p0)
+		{
+			const string __id = "setOnPoiSearchListener.(Lcom/amap/api/services/poisearch/PoiSearchV2$OnPoiSearchListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+	}
 	
 	/// <summary>
 	/// Query is read by both SearchRoutePOI and SearchRoutePOIAsyn, so it has to be set before
@@ -268,6 +588,57 @@ namespace Com.Amap.Api.Services.Interfaces {
 		
 		[global::Android.Runtime.Register ("setRoutePOISearchListener", "(Lcom/amap/api/services/routepoisearch/RoutePOISearch$OnRoutePOISearchListener;)V", "GetSetRoutePOISearchListener_Lcom_amap_api_services_routepoisearch_RoutePOISearch_OnRoutePOISearchListener_Handler:Com.Amap.Api.Services.Interfaces.IRoutePOISearchInvoker, AMap2DAndroidBinding")]
 		void SetRoutePOISearchListener (global::Com.Amap.Api.Services.Routepoisearch.RoutePOISearch.IOnRoutePOISearchListener? p0);
+	}
+
+	[Register ("com/amap/api/services/interfaces/IRoutePOISearch", DoNotGenerateAcw=true)]
+	internal partial class IRoutePOISearchInvoker : Java.Lang.Object, IRoutePOISearch
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/interfaces/IRoutePOISearch", typeof (IRoutePOISearchInvoker));
+
+		public IRoutePOISearchInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe Com.Amap.Api.Services.Routepoisearch.RoutePOISearchQuery? Query {
+			get {
+				const string __id = "getQuery.()Lcom/amap/api/services/routepoisearch/RoutePOISearchQuery;";
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Routepoisearch.RoutePOISearchQuery> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				const string __id = "setQuery.(Lcom/amap/api/services/routepoisearch/RoutePOISearchQuery;)V";
+				try {
+					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+				} finally {
+					GC.KeepAlive (value);
+				}
+			}
+		}
+
+		public unsafe Com.Amap.Api.Services.Routepoisearch.RoutePOISearchResult? SearchRoutePOI ()
+		{
+			const string __id = "searchRoutePOI.()Lcom/amap/api/services/routepoisearch/RoutePOISearchResult;";
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+			return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Routepoisearch.RoutePOISearchResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+		public unsafe void SearchRoutePOIAsyn ()
+		{
+			const string __id = "searchRoutePOIAsyn.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		public unsafe void SetRoutePOISearchListener (Com.Amap.Api.Services.Routepoisearch.RoutePOISearch.IOnRoutePOISearchListener? p0)
+		{
+			const string __id = "setRoutePOISearchListener.(Lcom/amap/api/services/routepoisearch/RoutePOISearch$OnRoutePOISearchListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
 	}
 	
 	/// <summary>
@@ -333,5 +704,199 @@ namespace Com.Amap.Api.Services.Interfaces {
 		
 		[global::Android.Runtime.Register ("setRouteSearchListener", "(Lcom/amap/api/services/route/RouteSearch$OnRouteSearchListener;)V", "GetSetRouteSearchListener_Lcom_amap_api_services_route_RouteSearch_OnRouteSearchListener_Handler:Com.Amap.Api.Services.Interfaces.IRouteSearchInvoker, AMap2DAndroidBinding")]
 		void SetRouteSearchListener (global::Com.Amap.Api.Services.Route.RouteSearch.IOnRouteSearchListener? p0);
+	}
+
+	[Register ("com/amap/api/services/interfaces/IRouteSearch", DoNotGenerateAcw=true)]
+	internal partial class IRouteSearchInvoker : Java.Lang.Object, IRouteSearch
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/interfaces/IRouteSearch", typeof (IRouteSearchInvoker));
+
+		public IRouteSearchInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe Com.Amap.Api.Services.Route.BusRouteResult? CalculateBusRoute (Com.Amap.Api.Services.Route.RouteSearch.BusRouteQuery? p0)
+		{
+			const string __id = "calculateBusRoute.(Lcom/amap/api/services/route/RouteSearch$BusRouteQuery;)Lcom/amap/api/services/route/BusRouteResult;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Route.BusRouteResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void CalculateBusRouteAsyn (Com.Amap.Api.Services.Route.RouteSearch.BusRouteQuery? p0)
+		{
+			const string __id = "calculateBusRouteAsyn.(Lcom/amap/api/services/route/RouteSearch$BusRouteQuery;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe Com.Amap.Api.Services.Route.DriveRoutePlanResult? CalculateDrivePlan (Com.Amap.Api.Services.Route.RouteSearch.DrivePlanQuery? p0)
+		{
+			const string __id = "calculateDrivePlan.(Lcom/amap/api/services/route/RouteSearch$DrivePlanQuery;)Lcom/amap/api/services/route/DriveRoutePlanResult;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Route.DriveRoutePlanResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void CalculateDrivePlanAsyn (Com.Amap.Api.Services.Route.RouteSearch.DrivePlanQuery? p0)
+		{
+			const string __id = "calculateDrivePlanAsyn.(Lcom/amap/api/services/route/RouteSearch$DrivePlanQuery;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe Com.Amap.Api.Services.Route.DriveRouteResult? CalculateDriveRoute (Com.Amap.Api.Services.Route.RouteSearch.DriveRouteQuery? p0)
+		{
+			const string __id = "calculateDriveRoute.(Lcom/amap/api/services/route/RouteSearch$DriveRouteQuery;)Lcom/amap/api/services/route/DriveRouteResult;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Route.DriveRouteResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void CalculateDriveRouteAsyn (Com.Amap.Api.Services.Route.RouteSearch.DriveRouteQuery? p0)
+		{
+			const string __id = "calculateDriveRouteAsyn.(Lcom/amap/api/services/route/RouteSearch$DriveRouteQuery;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe Com.Amap.Api.Services.Route.RideRouteResult? CalculateRideRoute (Com.Amap.Api.Services.Route.RouteSearch.RideRouteQuery? p0)
+		{
+			const string __id = "calculateRideRoute.(Lcom/amap/api/services/route/RouteSearch$RideRouteQuery;)Lcom/amap/api/services/route/RideRouteResult;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Route.RideRouteResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void CalculateRideRouteAsyn (Com.Amap.Api.Services.Route.RouteSearch.RideRouteQuery? p0)
+		{
+			const string __id = "calculateRideRouteAsyn.(Lcom/amap/api/services/route/RouteSearch$RideRouteQuery;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe Com.Amap.Api.Services.Route.TruckRouteRestult? CalculateTruckRoute (Com.Amap.Api.Services.Route.RouteSearch.TruckRouteQuery? p0)
+		{
+			const string __id = "calculateTruckRoute.(Lcom/amap/api/services/route/RouteSearch$TruckRouteQuery;)Lcom/amap/api/services/route/TruckRouteRestult;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Route.TruckRouteRestult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void CalculateTruckRouteAsyn (Com.Amap.Api.Services.Route.RouteSearch.TruckRouteQuery? p0)
+		{
+			const string __id = "calculateTruckRouteAsyn.(Lcom/amap/api/services/route/RouteSearch$TruckRouteQuery;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe Com.Amap.Api.Services.Route.WalkRouteResult? CalculateWalkRoute (Com.Amap.Api.Services.Route.RouteSearch.WalkRouteQuery? p0)
+		{
+			const string __id = "calculateWalkRoute.(Lcom/amap/api/services/route/RouteSearch$WalkRouteQuery;)Lcom/amap/api/services/route/WalkRouteResult;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Route.WalkRouteResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void CalculateWalkRouteAsyn (Com.Amap.Api.Services.Route.RouteSearch.WalkRouteQuery? p0)
+		{
+			const string __id = "calculateWalkRouteAsyn.(Lcom/amap/api/services/route/RouteSearch$WalkRouteQuery;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void SetOnRoutePlanSearchListener (Com.Amap.Api.Services.Route.RouteSearch.IOnRoutePlanSearchListener? p0)
+		{
+			const string __id = "setOnRoutePlanSearchListener.(Lcom/amap/api/services/route/RouteSearch$OnRoutePlanSearchListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void SetOnTruckRouteSearchListener (Com.Amap.Api.Services.Route.RouteSearch.IOnTruckRouteSearchListener? p0)
+		{
+			const string __id = "setOnTruckRouteSearchListener.(Lcom/amap/api/services/route/RouteSearch$OnTruckRouteSearchListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void SetRouteSearchListener (Com.Amap.Api.Services.Route.RouteSearch.IOnRouteSearchListener? p0)
+		{
+			const string __id = "setRouteSearchListener.(Lcom/amap/api/services/route/RouteSearch$OnRouteSearchListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
 	}
 }

@@ -1,5 +1,7 @@
 using Android.Runtime;
+using Com.Amap.Api.Location;
 using Com.Amap.Api.Services.Route;
+using Com.Autonavi.Amap.Mapcore2d;
 using Stubs;
 
 static class Jvm
@@ -10,7 +12,8 @@ static class Jvm
 	public static object? QueryOf (IJavaObject? result) => JavaVM.GetField (result!.Handle, "Query");
 }
 
-class Recorder : Java.Lang.Object, RouteSearchV2.IOnRouteSearchListener, RouteSearchV2.IOnRoutePlanSearchListener, RouteSearchV2.IOnTruckRouteSearchListener
+class Recorder : Java.Lang.Object, RouteSearchV2.IOnRouteSearchListener, RouteSearchV2.IOnRoutePlanSearchListener, RouteSearchV2.IOnTruckRouteSearchListener,
+	IAMapLocationListener, IInner_3dMap_locationListener
 {
 	public readonly List<(string Name, IJavaObject? Result, int Code)> Calls = [];
 
@@ -20,4 +23,6 @@ class Recorder : Java.Lang.Object, RouteSearchV2.IOnRouteSearchListener, RouteSe
 	public void OnWalkRouteSearched (WalkRouteResultV2? p0, int p1) => Calls.Add ((nameof (OnWalkRouteSearched), p0, p1));
 	public void OnDriveRoutePlanSearched (DriveRoutePlanResult? p0, int p1) => Calls.Add ((nameof (OnDriveRoutePlanSearched), p0, p1));
 	public void OnTruckRouteSearched (TruckRouteRestult? p0, int p1) => Calls.Add ((nameof (OnTruckRouteSearched), p0, p1));
+	public void OnLocationChanged (AMapLocation? p0) => Calls.Add ((nameof (OnLocationChanged), p0, 0));
+	public void OnLocationChanged (Inner_3dMap_location p0) => Calls.Add ((nameof (OnLocationChanged), p0, 0));
 }
