@@ -1,4 +1,6 @@
+using System;
 using Android.Runtime;
+using Java.Interop;
 
 
 namespace Com.Amap.Api.Services.Interfaces
@@ -32,5 +34,75 @@ namespace Com.Amap.Api.Services.Interfaces
 		[Register ("setOnGeocodeSearchListener", "(Lcom/amap/api/services/geocoder/GeocodeSearch$OnGeocodeSearchListener;)V", "GetSetOnGeocodeSearchListener_Lcom_amap_api_services_geocoder_GeocodeSearch_OnGeocodeSearchListener_Handler:Com.Amap.Api.Services.Interfaces.IGeocodeSearchInvoker, AMap2DAndroidBinding")]
 		void SetOnGeocodeSearchListener (Com.Amap.Api.Services.Geocoder.GeocodeSearch.IOnGeocodeSearchListener? p0);
 
+	}
+
+	[Register ("com/amap/api/services/interfaces/IGeocodeSearch", DoNotGenerateAcw=true)]
+	internal partial class IGeocodeSearchInvoker : Java.Lang.Object, IGeocodeSearch
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/interfaces/IGeocodeSearch", typeof (IGeocodeSearchInvoker));
+
+		public IGeocodeSearchInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe Com.Amap.Api.Services.Geocoder.RegeocodeAddress? GetFromLocation (Com.Amap.Api.Services.Geocoder.RegeocodeQuery? p0)
+		{
+			const string __id = "getFromLocation.(Lcom/amap/api/services/geocoder/RegeocodeQuery;)Lcom/amap/api/services/geocoder/RegeocodeAddress;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Geocoder.RegeocodeAddress> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void GetFromLocationAsyn (Com.Amap.Api.Services.Geocoder.RegeocodeQuery? p0)
+		{
+			const string __id = "getFromLocationAsyn.(Lcom/amap/api/services/geocoder/RegeocodeQuery;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe System.Collections.Generic.IList<Com.Amap.Api.Services.Geocoder.GeocodeAddress>? GetFromLocationName (Com.Amap.Api.Services.Geocoder.GeocodeQuery? p0)
+		{
+			const string __id = "getFromLocationName.(Lcom/amap/api/services/geocoder/GeocodeQuery;)Ljava/util/List;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return JavaList<Com.Amap.Api.Services.Geocoder.GeocodeAddress>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void GetFromLocationNameAsyn (Com.Amap.Api.Services.Geocoder.GeocodeQuery? p0)
+		{
+			const string __id = "getFromLocationNameAsyn.(Lcom/amap/api/services/geocoder/GeocodeQuery;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void SetOnGeocodeSearchListener (Com.Amap.Api.Services.Geocoder.GeocodeSearch.IOnGeocodeSearchListener? p0)
+		{
+			const string __id = "setOnGeocodeSearchListener.(Lcom/amap/api/services/geocoder/GeocodeSearch$OnGeocodeSearchListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
 	}
 }
