@@ -245,6 +245,176 @@ namespace Com.Amap.Api.Services.Interfaces
         void SetOnShareSearchListener(global::Com.Amap.Api.Services.Share.ShareSearch.IOnShareSearchListener p0);
     }
 
+    [Register ("com/amap/api/services/interfaces/IShareSearch", DoNotGenerateAcw=true)]
+    internal partial class IShareSearchInvoker : Java.Lang.Object, IShareSearch
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/interfaces/IShareSearch", typeof (IShareSearchInvoker));
+
+        public IShareSearchInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+        public unsafe string? SearchBusRouteShareUrl (Com.Amap.Api.Services.Share.ShareSearch.ShareBusRouteQuery p0)
+        {
+            const string __id = "searchBusRouteShareUrl.(Lcom/amap/api/services/share/ShareSearch$ShareBusRouteQuery;)Ljava/lang/String;";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe void SearchBusRouteShareUrlAsyn (Com.Amap.Api.Services.Share.ShareSearch.ShareBusRouteQuery p0)
+        {
+            const string __id = "searchBusRouteShareUrlAsyn.(Lcom/amap/api/services/share/ShareSearch$ShareBusRouteQuery;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe string? SearchDrivingRouteShareUrl (Com.Amap.Api.Services.Share.ShareSearch.ShareDrivingRouteQuery p0)
+        {
+            const string __id = "searchDrivingRouteShareUrl.(Lcom/amap/api/services/share/ShareSearch$ShareDrivingRouteQuery;)Ljava/lang/String;";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe void SearchDrivingRouteShareUrlAsyn (Com.Amap.Api.Services.Share.ShareSearch.ShareDrivingRouteQuery p0)
+        {
+            const string __id = "searchDrivingRouteShareUrlAsyn.(Lcom/amap/api/services/share/ShareSearch$ShareDrivingRouteQuery;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe string? SearchLocationShareUrl (Com.Amap.Api.Services.Core.LatLonSharePoint p0)
+        {
+            const string __id = "searchLocationShareUrl.(Lcom/amap/api/services/core/LatLonSharePoint;)Ljava/lang/String;";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe void SearchLocationShareUrlAsyn (Com.Amap.Api.Services.Core.LatLonSharePoint p0)
+        {
+            const string __id = "searchLocationShareUrlAsyn.(Lcom/amap/api/services/core/LatLonSharePoint;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe string? SearchNaviShareUrl (Com.Amap.Api.Services.Share.ShareSearch.ShareNaviQuery p0)
+        {
+            const string __id = "searchNaviShareUrl.(Lcom/amap/api/services/share/ShareSearch$ShareNaviQuery;)Ljava/lang/String;";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe void SearchNaviShareUrlAsyn (Com.Amap.Api.Services.Share.ShareSearch.ShareNaviQuery p0)
+        {
+            const string __id = "searchNaviShareUrlAsyn.(Lcom/amap/api/services/share/ShareSearch$ShareNaviQuery;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe string? SearchPoiShareUrl (Com.Amap.Api.Services.Core.PoiItem p0)
+        {
+            const string __id = "searchPoiShareUrl.(Lcom/amap/api/services/core/PoiItem;)Ljava/lang/String;";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe void SearchPoiShareUrlAsyn (Com.Amap.Api.Services.Core.PoiItem p0)
+        {
+            const string __id = "searchPoiShareUrlAsyn.(Lcom/amap/api/services/core/PoiItem;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe string? SearchWalkRouteShareUrl (Com.Amap.Api.Services.Share.ShareSearch.ShareWalkRouteQuery p0)
+        {
+            const string __id = "searchWalkRouteShareUrl.(Lcom/amap/api/services/share/ShareSearch$ShareWalkRouteQuery;)Ljava/lang/String;";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+                return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe void SearchWalkRouteShareUrlAsyn (Com.Amap.Api.Services.Share.ShareSearch.ShareWalkRouteQuery p0)
+        {
+            const string __id = "searchWalkRouteShareUrlAsyn.(Lcom/amap/api/services/share/ShareSearch$ShareWalkRouteQuery;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+
+        public unsafe void SetOnShareSearchListener (Com.Amap.Api.Services.Share.ShareSearch.IOnShareSearchListener p0)
+        {
+            const string __id = "setOnShareSearchListener.(Lcom/amap/api/services/share/ShareSearch$OnShareSearchListener;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+    }
+
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.amap.api.services.interfaces']/interface[@name='IWeatherSearch']"
     [global::Android.Runtime.Register("com/amap/api/services/interfaces/IWeatherSearch", "", "Com.Amap.Api.Services.Interfaces.IWeatherSearchInvoker")]
     public interface IWeatherSearch : IJavaObject, IDisposable, IJavaPeerable
@@ -267,6 +437,50 @@ namespace Com.Amap.Api.Services.Interfaces
         [global::Android.Runtime.Register("setOnWeatherSearchListener", "(Lcom/amap/api/services/weather/WeatherSearch$OnWeatherSearchListener;)V", "GetSetOnWeatherSearchListener_Lcom_amap_api_services_weather_WeatherSearch_OnWeatherSearchListener_Handler:Com.Amap.Api.Services.Interfaces.IWeatherSearchInvoker, AMap2DAndroidBinding")]
         void SetOnWeatherSearchListener(global::Com.Amap.Api.Services.Weather.WeatherSearch.IOnWeatherSearchListener p0);
     }
+
+    [Register ("com/amap/api/services/interfaces/IWeatherSearch", DoNotGenerateAcw=true)]
+    internal partial class IWeatherSearchInvoker : Java.Lang.Object, IWeatherSearch
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/interfaces/IWeatherSearch", typeof (IWeatherSearchInvoker));
+
+        public IWeatherSearchInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+        public unsafe Com.Amap.Api.Services.Weather.WeatherSearchQuery? Query {
+            get {
+                const string __id = "getQuery.()Lcom/amap/api/services/weather/WeatherSearchQuery;";
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+                return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Weather.WeatherSearchQuery> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            set {
+                const string __id = "setQuery.(Lcom/amap/api/services/weather/WeatherSearchQuery;)V";
+                try {
+                    JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                    __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((Java.Lang.Object) value).Handle);
+                    _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+                } finally {
+                    GC.KeepAlive (value);
+                }
+            }
+        }
+
+        public unsafe void SearchWeatherAsyn ()
+        {
+            const string __id = "searchWeatherAsyn.()V";
+            _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+        }
+
+        public unsafe void SetOnWeatherSearchListener (Com.Amap.Api.Services.Weather.WeatherSearch.IOnWeatherSearchListener p0)
+        {
+            const string __id = "setOnWeatherSearchListener.(Lcom/amap/api/services/weather/WeatherSearch$OnWeatherSearchListener;)V";
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+                _members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+            } finally {
+                GC.KeepAlive (p0);
+            }
+        }
+    }
 }
 
 namespace Com.Amap.Api.Services.Nearby
@@ -283,6 +497,35 @@ namespace Com.Amap.Api.Services.Nearby
         /// </summary>
         [global::Android.Runtime.Register("OnUploadInfoCallback", "()Lcom/amap/api/services/nearby/UploadInfo;", "GetOnUploadInfoCallbackHandler:Com.Amap.Api.Services.Nearby.IUploadInfoCallbackInvoker, AMap2DAndroidBinding")]
         global::Com.Amap.Api.Services.Nearby.UploadInfo? OnUploadInfoCallback();
+    }
+
+    [Register ("com/amap/api/services/nearby/UploadInfoCallback", DoNotGenerateAcw=true)]
+    internal partial class IUploadInfoCallbackInvoker : Java.Lang.Object, IUploadInfoCallback
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/nearby/UploadInfoCallback", typeof (IUploadInfoCallbackInvoker));
+
+        public IUploadInfoCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+        public unsafe Com.Amap.Api.Services.Nearby.UploadInfo? OnUploadInfoCallback ()
+        {
+            const string __id = "OnUploadInfoCallback.()Lcom/amap/api/services/nearby/UploadInfo;";
+            var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
+            return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Nearby.UploadInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+        }
+
+        static Delegate? cb_OnUploadInfoCallback;
+        static Delegate GetOnUploadInfoCallbackHandler ()
+        {
+            if (cb_OnUploadInfoCallback == null)
+                cb_OnUploadInfoCallback = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_OnUploadInfoCallback);
+            return cb_OnUploadInfoCallback;
+        }
+
+        static IntPtr n_OnUploadInfoCallback (IntPtr jnienv, IntPtr native__this)
+        {
+            var __this = Java.Lang.Object.GetObject<Com.Amap.Api.Services.Nearby.IUploadInfoCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            return JNIEnv.ToLocalJniHandle (__this.OnUploadInfoCallback ());
+        }
     }
 }
 

@@ -208,6 +208,119 @@ namespace Com.Amap.Api.Services.Interfaces {
 		[global::Android.Runtime.Register ("uploadNearbyInfoAsyn", "(Lcom/amap/api/services/nearby/UploadInfo;)V", "GetUploadNearbyInfoAsyn_Lcom_amap_api_services_nearby_UploadInfo_Handler:Com.Amap.Api.Services.Interfaces.INearbySearchInvoker, AMap2DAndroidBinding")]
 		void UploadNearbyInfoAsyn (global::Com.Amap.Api.Services.Nearby.UploadInfo? p0);
 	}
+
+	[Register ("com/amap/api/services/interfaces/INearbySearch", DoNotGenerateAcw=true)]
+	internal partial class INearbySearchInvoker : Java.Lang.Object, INearbySearch
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/amap/api/services/interfaces/INearbySearch", typeof (INearbySearchInvoker));
+
+		public INearbySearchInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe void AddNearbyListener (Com.Amap.Api.Services.Nearby.NearbySearch.INearbyListener? p0)
+		{
+			const string __id = "addNearbyListener.(Lcom/amap/api/services/nearby/NearbySearch$NearbyListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void ClearUserInfoAsyn ()
+		{
+			const string __id = "clearUserInfoAsyn.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		public unsafe void Destroy ()
+		{
+			const string __id = "destroy.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		public unsafe void RemoveNearbyListener (Com.Amap.Api.Services.Nearby.NearbySearch.INearbyListener? p0)
+		{
+			const string __id = "removeNearbyListener.(Lcom/amap/api/services/nearby/NearbySearch$NearbyListener;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe Com.Amap.Api.Services.Nearby.NearbySearchResult? SearchNearbyInfo (Com.Amap.Api.Services.Nearby.NearbySearch.NearbyQuery? p0)
+		{
+			const string __id = "searchNearbyInfo.(Lcom/amap/api/services/nearby/NearbySearch$NearbyQuery;)Lcom/amap/api/services/nearby/NearbySearchResult;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return Java.Lang.Object.GetObject<Com.Amap.Api.Services.Nearby.NearbySearchResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void SearchNearbyInfoAsyn (Com.Amap.Api.Services.Nearby.NearbySearch.NearbyQuery? p0)
+		{
+			const string __id = "searchNearbyInfoAsyn.(Lcom/amap/api/services/nearby/NearbySearch$NearbyQuery;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void SetUserID (string? p0)
+		{
+			const string __id = "setUserID.(Ljava/lang/String;)V";
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_p0);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		public unsafe void StartUploadNearbyInfoAuto (Com.Amap.Api.Services.Nearby.IUploadInfoCallback? p0, int p1)
+		{
+			const string __id = "startUploadNearbyInfoAuto.(Lcom/amap/api/services/nearby/UploadInfoCallback;I)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (p1);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+
+		public unsafe void StopUploadNearbyInfoAuto ()
+		{
+			const string __id = "stopUploadNearbyInfoAuto.()V";
+			_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, null);
+		}
+
+		public unsafe void UploadNearbyInfoAsyn (Com.Amap.Api.Services.Nearby.UploadInfo? p0)
+		{
+			const string __id = "uploadNearbyInfoAsyn.(Lcom/amap/api/services/nearby/UploadInfo;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((Java.Lang.Object) p0).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (p0);
+			}
+		}
+	}
 	
 	/// <summary>
 	/// Bound, Language and Query are each a getter and setter pair on the Java side; they are read
