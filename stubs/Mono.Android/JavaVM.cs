@@ -217,7 +217,7 @@ public static class JavaVM
 		argument ??= objects [self].Fields.GetValueOrDefault ("Query");
 		var listeners = objects [self].Fields.Where (f => f.Key.EndsWith ("Listener"))
 			.SelectMany (f => f.Value is List<object?> list ? list.ToArray () : [f.Value]);
-		foreach (IntPtr listener in listeners.OfType<IntPtr> ()) {
+		foreach (IntPtr listener in listeners.OfType<IntPtr> ().ToList ()) {
 			var peer = objects [listener].Peer;
 			if (peer == null || Find (peer.GetType (), callback, null) is not { } found)
 				continue;

@@ -20,6 +20,7 @@ class Recorder : Java.Lang.Object, RouteSearchV2.IOnRouteSearchListener, RouteSe
 	NearbySearch.INearbyListener, IUploadInfoCallback
 {
 	public UploadInfo? Info;
+	public Action? Cleared;
 
 	public readonly List<(string Name, IJavaObject? Result, int Code)> Calls = [];
 
@@ -37,7 +38,11 @@ class Recorder : Java.Lang.Object, RouteSearchV2.IOnRouteSearchListener, RouteSe
 	public void OnCloudItemDetailSearched (CloudItemDetail? p0, int p1) => Calls.Add ((nameof (OnCloudItemDetailSearched), p0, p1));
 	public void OnNearbyInfoSearched (NearbySearchResult? p0, int p1) => Calls.Add ((nameof (OnNearbyInfoSearched), p0, p1));
 	public void OnNearbyInfoUploaded (int p0) => Calls.Add ((nameof (OnNearbyInfoUploaded), null, p0));
-	public void OnUserInfoCleared (int p0) => Calls.Add ((nameof (OnUserInfoCleared), null, p0));
+	public void OnUserInfoCleared (int p0)
+	{
+		Calls.Add ((nameof (OnUserInfoCleared), null, p0));
+		Cleared?.Invoke ();
+	}
 	public UploadInfo? OnUploadInfoCallback ()
 	{
 		Calls.Add ((nameof (OnUploadInfoCallback), Info, 0));

@@ -69,7 +69,7 @@ public class ServiceSearchTests
 	public void NearbySearchAnswersAndTellsItsListeners ()
 	{
 		var search = Jvm.New<INearbySearch> (Services + "nearby/NearbySearch");
-		var listener = new Recorder ();
+		var listener = new Recorder { Cleared = () => search.SetUserID ("next") };
 		var query = Jvm.New<NearbySearch.NearbyQuery> (Services + "nearby/NearbySearch$NearbyQuery");
 		var info = Jvm.New<UploadInfo> (Services + "nearby/UploadInfo");
 
