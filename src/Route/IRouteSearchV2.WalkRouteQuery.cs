@@ -32,8 +32,7 @@ namespace Com.Amap.Api.Services.Route
                     const string __id = "getAlternativeRoute.()I";
                         // Passing null as the argument pointer is correct because the Java getter
                         // takes no parameters.
-                        int __retval = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                        return __retval;
+                        return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
                 }
 
                 [Register("setAlternativeRoute", "(I)V", "GetSetAlternativeRoute_IHandler")]
@@ -127,8 +126,7 @@ namespace Com.Amap.Api.Services.Route
                 get
                 {
                     const string __id = "isIndoor.()Z";
-                        bool __retval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-                        return __retval;
+                        return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
                 }
 
                 [Register("setIndoor", "(Z)V", "GetSetIndoor_ZHandler")]
@@ -185,8 +183,7 @@ namespace Com.Amap.Api.Services.Route
                 get
                 {
                     const string __id = "getShowFields.()I";
-                        int __retval = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                        return __retval;
+                        return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
                 }
 
                 [Register("setShowFields", "(I)V", "GetSetShowFields_IHandler")]
@@ -276,8 +273,7 @@ namespace Com.Amap.Api.Services.Route
                 const string __id = "describeContents.()I";
                 try {
                     // The returned int comes straight from Java and is not interpreted here.
-                    int __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
                 } finally {
                 }
             }
